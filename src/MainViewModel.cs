@@ -1,0 +1,95 @@
+using Telerik.Windows.Controls;
+using System.Collections.ObjectModel;
+
+namespace WpfApplication1
+{
+    /// <summary>
+    /// Builds two fixed sample hierarchies up front, each four roots with three children; the
+    /// properties raise change notifications when replaced, but nothing here binds to them.
+    /// </summary>
+    public class MainViewModel : ViewModelBase
+    {
+        private ObservableCollection<TreeViewItem> items = null;
+        private ObservableCollection<TreeViewItem> items2 = null;
+        private string currentPath = "";
+
+        public MainViewModel()
+        {
+            items = new ObservableCollection<TreeViewItem>();
+
+            // Produces roots "0".."3", each with children like "2.1" for i=2, j=1.
+            for (int i = 0; i < 4; i++)
+            {
+                TreeViewItem test;
+                test = new TreeViewItem();
+                test.Header = i.ToString();
+                // temp and test refer to the same node, so children added through temp belong to
+                // the root added below.
+                TreeViewItem temp = test;
+                for (int j = 0; j < 3; j++)
+                {
+                    temp.Children.Add(new TreeViewItem { Header = i + "." + j });
+                }
+                items.Add(test);
+            }
+
+            items2 = new ObservableCollection<TreeViewItem>();
+
+            // Second sample: roots like "2bbb" with children like "2.aaa1", so a switch is visibly
+            // different from the first set.
+            for (int i = 0; i < 4; i++)
+            {
+                TreeViewItem test;
+                test = new TreeViewItem();
+                test.Header = i.ToString() + "bbb";
+                TreeViewItem temp = test;
+                for (int j = 0; j < 3; j++)
+                {
+                    temp.Children.Add(new TreeViewItem { Header = i + ".aaa" + j });
+                }
+                items2.Add(test);
+            }
+        }
+        public ObservableCollection<TreeViewItem> Items
+        {
+            get
+            {
+                return items;
+            }
+            set
+            {
+                items = value;
+                OnPropertyChanged("Items");
+            }
+        }
+
+        public ObservableCollection<TreeViewItem> Items2
+        {
+            get
+            {
+                return items2;
+            }
+            set
+            {
+                items2 = value;
+                OnPropertyChanged("Items2");
+            }
+        }
+        /// <summary>
+        /// Setting this only raises PropertyChanged; nothing in MainViewModel reads or updates it.
+        /// </summary>
+        public string CurrentPath
+        {
+            get
+            {
+                return currentPath;
+            }
+            set
+            {
+                currentPath = value;
+                OnPropertyChanged("CurrentPath");
+            }
+        }
+        
+    }
+}
