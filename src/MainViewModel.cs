@@ -23,12 +23,9 @@ namespace WpfApplication1
                 TreeViewItem test;
                 test = new TreeViewItem();
                 test.Header = i.ToString();
-                // temp and test refer to the same node, so children added through temp belong to
-                // the root added below.
-                TreeViewItem temp = test;
                 for (int j = 0; j < 3; j++)
                 {
-                    temp.Children.Add(new TreeViewItem { Header = i + "." + j });
+                    test.Children.Add(new TreeViewItem { Header = i + "." + j });
                 }
                 items.Add(test);
             }
@@ -42,10 +39,9 @@ namespace WpfApplication1
                 TreeViewItem test;
                 test = new TreeViewItem();
                 test.Header = i.ToString() + "bbb";
-                TreeViewItem temp = test;
                 for (int j = 0; j < 3; j++)
                 {
-                    temp.Children.Add(new TreeViewItem { Header = i + ".aaa" + j });
+                    test.Children.Add(new TreeViewItem { Header = i + ".aaa" + j });
                 }
                 items2.Add(test);
             }
