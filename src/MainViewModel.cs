@@ -20,14 +20,13 @@ namespace WpfApplication1
             // Produces roots "0".."3", each with children like "2.1" for i=2, j=1.
             for (int i = 0; i < 4; i++)
             {
-                TreeViewItem test;
-                test = new TreeViewItem();
-                test.Header = i.ToString();
+                TreeViewItem root = new TreeViewItem();
+                root.Header = i.ToString();
                 for (int j = 0; j < 3; j++)
                 {
-                    test.Children.Add(new TreeViewItem { Header = i + "." + j });
+                    root.Children.Add(new TreeViewItem { Header = i + "." + j });
                 }
-                items.Add(test);
+                items.Add(root);
             }
 
             items2 = new ObservableCollection<TreeViewItem>();
@@ -36,14 +35,13 @@ namespace WpfApplication1
             // different from the first set.
             for (int i = 0; i < 4; i++)
             {
-                TreeViewItem test;
-                test = new TreeViewItem();
-                test.Header = i.ToString() + "bbb";
+                TreeViewItem root = new TreeViewItem();
+                root.Header = i.ToString() + "bbb";
                 for (int j = 0; j < 3; j++)
                 {
-                    test.Children.Add(new TreeViewItem { Header = i + ".aaa" + j });
+                    root.Children.Add(new TreeViewItem { Header = i + ".aaa" + j });
                 }
-                items2.Add(test);
+                items2.Add(root);
             }
         }
         public ObservableCollection<TreeViewItem> Items
